@@ -101,8 +101,8 @@ namespace iXCapable
             else
                 Os.Image = Iml.Images["Cross"];
 
-            // Only the width is compared. YRes is displayed but never tested.
-            if (MaConfig.XRes >= IxConfig.XRes)
+            // Both the width and the height must reach the requirement.
+            if (MaConfig.XRes >= IxConfig.XRes && MaConfig.YRes >= IxConfig.YRes)
                 Res.Image = Iml.Images["Tick"];
             else
                 Res.Image = Iml.Images["Cross"];

@@ -63,8 +63,11 @@ namespace iXCapable.Tests
                 Assert.NotEmpty(form.CboHdd.Items);
                 // A drive name fills at least the three characters that the light skips.
                 Assert.All(form.CboHdd.Items.Cast<string>(), item => Assert.Matches(@"^.{3,} \d+ Go$", item));
-                Assert.All(new[] { form.Os, form.Res, form.Hdd, form.Ram, form.Cpu }, light => Assert.NotNull(light.Image));
+                Assert.All(new[] { form.Os, form.Hdd, form.Ram, form.Cpu }, light => Assert.NotNull(light.Image));
+
+                // 1280 X 720 is wide enough but below the required height.
                 Assert.Equal("1280 X 720", form.TxtRes.Text);
+                Assert.False(IsTick(form.Res));
             });
         }
 
