@@ -34,7 +34,8 @@ namespace iXCapable.Tests
                     finally { if (!form.IsDisposed) form.Close(); }
                 };
                 Application.Idle += idle;
-                typeof(FrmIxCapable).Assembly.EntryPoint.Invoke(null, null);
+                try { typeof(FrmIxCapable).Assembly.EntryPoint.Invoke(null, null); }
+                catch (Exception ex) { failure = failure ?? ex; }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
