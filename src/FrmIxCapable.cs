@@ -253,11 +253,13 @@ namespace iXCapable
         {
             // The form is captured before the save dialog opens, so the dialog never appears in
             // the image. Width and Height include the window border and title bar.
-            var img = new System.Drawing.Bitmap(Width, Height);
-            DrawToBitmap(img, new System.Drawing.Rectangle(0, 0, Width, Height));
-            // Nothing is written when the dialog is cancelled.
-            if ((Sfd.ShowDialog(this) == DialogResult.OK))
-                img.Save(Sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            using (var img = new System.Drawing.Bitmap(Width, Height))
+            {
+                DrawToBitmap(img, new System.Drawing.Rectangle(0, 0, Width, Height));
+                // Nothing is written when the dialog is cancelled.
+                if ((Sfd.ShowDialog(this) == DialogResult.OK))
+                    img.Save(Sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
         }
 
         /// <summary>
