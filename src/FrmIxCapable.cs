@@ -155,8 +155,7 @@ namespace iXCapable
             // shows French.
             switch (tLangue ?? "")
             {
-                case var @case when @case == RbEn.Name // EN
-      :
+                case var tNom when tNom == RbEn.Name: // EN
                     {
                         Text = "Chacal iX: Compatibility test (" + My.MyProject.User.Name + ")";
                         GrpIx.Text = "System Requirements";
@@ -172,8 +171,7 @@ namespace iXCapable
                         break;
                     }
 
-                case var case1 when case1 == RbNl.Name // NL
-      :
+                case var tNom when tNom == RbNl.Name: // NL
                     {
                         Text = "Chacal iX: Compatibiliteitstest (" + My.MyProject.User.Name + ")";
                         GrpIx.Text = "Eisen";
