@@ -231,14 +231,13 @@ namespace iXCapable
         /// </summary>
         private void CboHdd_SelectedIndexChanged(object sender, EventArgs e)
         {
-            object tVal = CboHdd.SelectedItem;
             // Skips the first three characters of the selected drive entry, and Val reads the
             // number that follows, stopping at the first non-numeric character. For example, " 25
             // Go" gives 25, which earns a tick. The threshold of 10 repeats the "10 Go"
             // requirement typed in InitConfig, so the two must be changed together. The checked
             // cast throws if the rounded value exceeds the int range.
-            int Res = checked((int)Math.Round(Conversion.Val(NewLateBinding.LateGet(tVal, null, "Substring", new object[] { 3 }, null, null, null))));
-            if (Res >= 10)
+            int iFreeSpace = checked((int)Math.Round(Conversion.Val(NewLateBinding.LateGet(CboHdd.SelectedItem, null, "Substring", new object[] { 3 }, null, null, null))));
+            if (iFreeSpace >= 10)
                 Hdd.Image = Iml.Images["Tick"];
             else
                 Hdd.Image = Iml.Images["Cross"];
