@@ -66,7 +66,7 @@ namespace iXCapable
             IxConfig.tOsVersion = "Microsoft Windows XP"; // Min Win XP
             // Builds the text "1024 X 768" from the numeric values, so it stays in step with them.
             IxConfig.tScreenRes = System.Convert.ToString(IxConfig.XRes) + " X " + System.Convert.ToString(IxConfig.YRes);
-            IxConfig.FreeSpaceDisk = (new[] { "10 Go " }).ToList();
+            IxConfig.FreeSpaceDisk = new[] { "10 Go " }.ToList();
             IxConfig.tRam = "1 Go (Win XP) 2 Go (> WinXP)";
             IxConfig.tCpu = System.Convert.ToString(IxConfig.sCpu) + " GHz";
         }
@@ -254,7 +254,7 @@ namespace iXCapable
             {
                 DrawToBitmap(img, new System.Drawing.Rectangle(0, 0, Width, Height));
                 // Nothing is written when the dialog is cancelled.
-                if ((Sfd.ShowDialog(this) == DialogResult.OK))
+                if (Sfd.ShowDialog(this) == DialogResult.OK)
                     img.Save(Sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
         }
